@@ -240,15 +240,14 @@ namespace Android.Runtime {
 			return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float>) Function (102)) (Env, jobject, jfieldID);
 		}
 
-		// The Call<Type>MethodA functions: the nonvirtual form of each stands 30 entries after the
-		// virtual one and takes the class as well; the static form stands 80 entries after it and
-		// takes the class in place of the object.
+		// Each of these calls the virtual Call<Type>MethodA when no class is given, else the
+		// nonvirtual one.
 
-		static IntPtr CallObject (int function, IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+		static IntPtr CallObject (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			IntPtr result = jclass == IntPtr.Zero
-				? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (function)) (Env, jobject, jmethod, parms)
-				: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (function + 30)) (Env, jobject, jclass, jmethod, parms);
+				? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (36)) (Env, jobject, jmethod, parms)
+				: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (66)) (Env, jobject, jclass, jmethod, parms);
 			Check ();
 			return result;
 		}
@@ -278,7 +277,7 @@ namespace Android.Runtime {
 
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			return CallObject (36, jobject, IntPtr.Zero, jmethod, parms);
+			return CallObject (jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod)
@@ -288,7 +287,7 @@ namespace Android.Runtime {
 
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			return CallObject (36, jobject, jclass, jmethod, parms);
+			return CallObject (jobject, jclass, jmethod, parms);
 		}
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod)
@@ -298,7 +297,9 @@ namespace Android.Runtime {
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
-			return CallObject (116, jclass, IntPtr.Zero, jmethod, parms);
+			IntPtr result = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) Function (116)) (Env, jclass, jmethod, parms);
+			Check ();
+			return result;
 		}
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod)
