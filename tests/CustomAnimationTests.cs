@@ -67,5 +67,15 @@ namespace WalkerBinding.Tests {
 			Assert.Equal (25, layout.GetChildAt (2).TranslationX);
 			Assert.Equal (0, layout.GetChildAt (1).TranslationX);
 		}
+
+		[Fact]
+		public void HandlerExceptionReachesTheCallerOfWalk ()
+		{
+			WalkerLayout layout = NewLayout ();
+			layout.CustomAnimation += (sender, e) => throw new System.InvalidOperationException ("stopped at " + e.P0);
+
+			var error = Assert.Throws<Java.Lang.Throwable> (() => layout.Walk (0.25f, WalkerLayout.Direction.Left));
+			Assert.Contains ("stopped at 0", error.Message);
+		}
 	}
 }

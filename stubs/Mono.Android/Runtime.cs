@@ -595,6 +595,17 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
+		/// Leaves the .NET exception pending in Java as a java.lang.RuntimeException with its text.
+		/// </summary>
+		internal static void Throw (Exception e)
+		{
+			IntPtr jclass = FindClass ("java/lang/RuntimeException");
+			fixed (byte* message = CString (e.GetType () + ": " + e.Message))
+				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) Function (14)) (Env, jclass, message);
+			DeleteGlobalRef (jclass);
+		}
+
+		/// <summary>
 		/// Registers the native methods of a managed type's generated Java class: for each method of
 		/// its interfaces, n_ + the Java name, served by the delegate that the method's connector
 		/// names.
@@ -637,7 +648,9 @@ namespace Android.Runtime {
 
 		/// <summary>
 		/// Returns a delegate of a new non-generic delegate type with the same signature, which
-		/// Marshal.GetFunctionPointerForDelegate accepts.
+		/// Marshal.GetFunctionPointerForDelegate accepts. It calls dlg and leaves an exception that dlg
+		/// throws pending in Java, since one that unwound through Java's frames would end the
+		/// process: the C# code that called into Java gets it back as a Java.Lang.Throwable.
 		/// </summary>
 		public static Delegate CreateDelegate (Delegate dlg)
 		{
@@ -650,7 +663,22 @@ namespace Android.Runtime {
 				.SetImplementationFlags (MethodImplAttributes.Runtime | MethodImplAttributes.Managed);
 			type.DefineMethod ("Invoke", MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Virtual, invoke.ReturnType, parameters)
 				.SetImplementationFlags (MethodImplAttributes.Runtime | MethodImplAttributes.Managed);
-			return Delegate.CreateDelegate (type.CreateType (), dlg.Target, dlg.Method);
+			var wrapper = new DynamicMethod (type.Name, invoke.ReturnType, [dlg.GetType (), .. parameters], typeof (JNINativeWrapper), true);
+			ILGenerator il = wrapper.GetILGenerator ();
+			LocalBuilder result = invoke.ReturnType == typeof (void) ? null : il.DeclareLocal (invoke.ReturnType);
+			il.BeginExceptionBlock ();
+			for (int i = 0; i <= parameters.Length; i++)
+				il.Emit (OpCodes.Ldarg, (short) i);
+			il.Emit (OpCodes.Callvirt, invoke);
+			if (result != null)
+				il.Emit (OpCodes.Stloc, result);
+			il.BeginCatchBlock (typeof (Exception));
+			il.Emit (OpCodes.Call, typeof (JNIEnv).GetMethod (nameof (JNIEnv.Throw), BindingFlags.Static | BindingFlags.NonPublic));
+			il.EndExceptionBlock ();
+			if (result != null)
+				il.Emit (OpCodes.Ldloc, result);
+			il.Emit (OpCodes.Ret);
+			return wrapper.CreateDelegate (type.CreateType (), dlg);
 		}
 	}
 
